@@ -25,7 +25,7 @@ namespace SoundUtil
             {
                 MessageBox.Show("SoundUtil.SetRogaICP(ICP1 " + (bICP1 ? "ON" : "OFF") + ", ICP2 " + (bICP2 ? "ON" : "OFF") + ")...Failed:" +
                     "\n\n" + ex.Message,
-                    "Accessing SoundUtilCPP64.dll", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    "Accessing " + DLLNAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
             return bOk;
@@ -45,7 +45,7 @@ namespace SoundUtil
             {
                 MessageBox.Show("SoundUtil.GetRogaICP()...Failed:" +
                     "\n\n" + ex.Message,
-                    "Accessing SoundUtilCPP64.dll", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    "Accessing " + DLLNAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return bOk;
